@@ -87,6 +87,7 @@ case "${1:-up}" in
         [ -f "$RUN/unit.pid" ] || start_unit AP700
         export LD_PRELOAD="$here/ptyshim/ptyshim.so${LD_PRELOAD:+:$LD_PRELOAD}"
         export MONO_IOMAP=all
+        export TORMELIX_SERIAL_PORT="$SERIAL_PORT" TORMELIX_UNIT_ADDR="$UNIT_ADDR"
         exec ip netns exec "$PROG_NS" "$@"
         ;;
     *)

@@ -1,0 +1,33 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using Xunit;
+
+namespace TormeLix.Tests
+{
+    public class StartTests
+    {
+        static string Serial = Environment.GetEnvironmentVariable("TORMELIX_SERIAL_PORT");
+        static string UnitAddress = Environment.GetEnvironmentVariable("TORMELIX_UNIT_ADDR");
+
+        [Fact]
+        public void PortListHoldsTheCableAndTheIpPhoneAdapterOnceTheComboHadFocus()
+        {
+            Ui.Run(() =>
+            {
+                var form = Ui.NewForm();
+                var keys = form.ComboCOMPORT.Items.Cast<KeyValuePair<string, string>>().Select(kv => kv.Key).ToList();
+                Assert.Contains(Serial, keys);
+
+                form.CmdExit.Focus();
+                Ui.Pump(1500);
+                form.ComboCOMPORT.Focus();
+                Ui.PumpUntil(() => form.ComboCOMPORT.Items.Cast<KeyValuePair<string, string>>().Any(kv => kv.Key == "IP1:"), 10000);
+                var ip = form.ComboCOMPORT.Items.Cast<KeyValuePair<string, string>>().First(kv => kv.Key == "IP1:");
+                Assert.StartsWith("IP1: ", ip.Value);
+                Assert.EndsWith(" " + UnitAddress, ip.Value);
+                form.Hide();
+            });
+        }
+    }
+}

@@ -1,0 +1,181 @@
+using System;
+using System.Collections.Concurrent;
+using System.Collections.Generic;
+using System.Diagnostics;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using TormeLix;
+
+namespace TormeLix.Tests
+{
+    /// <summary>
+    /// Runs test bodies on one long-lived UI thread, creates the main form as Program.Main does,
+    /// and answers the message boxes it shows the way a user would (by clicking their buttons).
+    /// </summary>
+    static class Ui
+    {
+        static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
+        static readonly Queue<string> answers = new Queue<string>();
+        public static readonly List<string> Dialogs = new List<string>();
+
+        static Ui()
+        {
+            var thread = new Thread(() =>
+            {
+                Application.EnableVisualStyles();
+                Application.SetCompatibleTextRenderingDefault(false);
+                var timer = new System.Windows.Forms.Timer { Interval = 50 };
+                timer.Tick += (s, e) => AnswerDialogs();
+                timer.Start();
+                foreach (var action in work.GetConsumingEnumerable())
+                {
+                    action();
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.IsBackground = true;
+            thread.Start();
+        }
+
+        /// <summary>Runs the body on the UI thread and rethrows what it throws.</summary>
+        public static void Run(Action body)
+        {
+            Exception failure = null;
+            var done = new ManualResetEventSlim();
+            work.Add(() =>
+            {
+                try
+                {
+                    Dialogs.Clear();
+                    answers.Clear();
+                    body();
+                }
+                catch (Exception e)
+                {
+                    failure = e;
+                }
+                done.Set();
+            });
+            done.Wait();
+            if (failure != null)
+            {
+                throw new Exception(failure.Message, failure);
+            }
+        }
+
+        public static mainForm NewForm()
+        {
+            var form = new mainForm();
+            form.Show();
+            Pump(200);
+            return form;
+        }
+
+        /// <summary>The buttons to click on the next message boxes, in order; "OK" or "Yes" when none is left.</summary>
+        public static void Answer(params string[] buttons)
+        {
+            foreach (var b in buttons)
+            {
+                answers.Enqueue(b);
+            }
+        }
+
+        public static void Pump(int ms)
+        {
+            var watch = Stopwatch.StartNew();
+            while (watch.ElapsedMilliseconds < ms)
+            {
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        public static void PumpUntil(Func<bool> done, int timeoutMs = 60000)
+        {
+            var watch = Stopwatch.StartNew();
+            while (!done())
+            {
+                if (watch.ElapsedMilliseconds > timeoutMs)
+                {
+                    throw new TimeoutException("dialogs so far: " + string.Join(" | ", Dialogs));
+                }
+                Application.DoEvents();
+                Thread.Sleep(10);
+            }
+        }
+
+        static void AnswerDialogs()
+        {
+            foreach (Form f in Application.OpenForms)
+            {
+                if (f.GetType().Name != "MessageBoxForm" || !f.Visible)
+                {
+                    continue;
+                }
+                var text = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                var buttons = (Button[])f.GetType().GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
+                string wanted = answers.Count > 0 ? answers.Peek() : null;
+                Button chosen = null;
+                foreach (var b in buttons)
+                {
+                    if (b != null && (b.Text == wanted || (wanted == null && (b.Text == "OK" || b.Text == "Yes"))))
+                    {
+                        chosen = b;
+                    }
+                }
+                if (chosen == null)
+                {
+                    continue;
+                }
+                if (wanted != null)
+                {
+                    answers.Dequeue();
+                }
+                Dialogs.Add(text);
+                chosen.PerformClick();
+                return;
+            }
+        }
+
+        /// <summary>A private member of the form (handlers, radio buttons, fields).</summary>
+        public static T Get<T>(object o, string name)
+        {
+            var f = o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+            return (T)f.GetValue(o);
+        }
+
+        public static void Click(mainForm form, string button)
+        {
+            Get<Button>(form, button).PerformClick();
+        }
+
+        public static void Radio(mainForm form, string name)
+        {
+            var radio = Get<RadioButton>(form, name);
+            radio.PerformClick();
+            Pump(50);
+        }
+
+        /// <summary>Types one key into a control as the keyboard does: KeyPress, then the text if not handled.</summary>
+        public static bool Type(Control control, char key)
+        {
+            var e = new KeyPressEventArgs(key);
+            typeof(Control).GetMethod("OnKeyPress", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { e });
+            if (!e.Handled && control is TextBox)
+            {
+                ((TextBox)control).AppendText(key.ToString());
+            }
+            return !e.Handled;
+        }
+
+        /// <summary>Runs the lab script (stubs/lab.sh) with the given arguments.</summary>
+        public static void Lab(string args)
+        {
+            var here = AppDomain.CurrentDomain.BaseDirectory;
+            var script = System.IO.Path.GetFullPath(System.IO.Path.Combine(here, "../../../../stubs/lab.sh"));
+            var p = Process.Start(new ProcessStartInfo("bash", script + " " + args) { UseShellExecute = false });
+            p.WaitForExit();
+        }
+    }
+}
