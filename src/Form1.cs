@@ -36,7 +36,12 @@ namespace TormeLix
             outPort.NewLine = "\r";
             // -1 waits forever. Each command sets its own timeout before reading a reply.
             outPort.ReadTimeout = -1;
-            outPort.ParityReplace = 0;
+            // Mono's SerialPort does not implement ParityReplace (it throws); with Parity.None it has
+            // nothing to replace, so it is set only where the framework has it.
+            if (Type.GetType("Mono.Runtime") == null)
+            {
+                outPort.ParityReplace = 0;
+            }
             outPort.RtsEnable = true;
             outPort.DtrEnable = true;
             try

@@ -223,8 +223,8 @@ namespace TormeLix
                 CmdRF1ButtRedial2.Text = cv.Substring(7, 1);
                 CmdRF2ButtRedial1.Text = cv.Substring(8, 1);
                 CmdRF2ButtRedial2.Text = cv.Substring(9, 1);
-                CmdRF3ButtRedial2.Text = cv.Substring(10, 1);
-                CmdRF3ButtRedial1.Text = cv.Substring(11, 1);
+                CmdRF3ButtRedial2.Text = cv.Substring(11, 1);
+                CmdRF3ButtRedial1.Text = cv.Substring(10, 1);
                 TxtHookFlashDelay.Text = cv.Substring(12, 4).Trim();
                 TxtVirgolaDelay.Text = cv.Substring(16, 4).Trim();
                 TxtSpareDelay.Text = cv.Substring(20, 4).Trim();

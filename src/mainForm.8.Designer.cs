@@ -531,10 +531,10 @@ namespace TormeLix
             this.CmdReadPalette.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
             this.CmdReadPalette.Font = new System.Drawing.Font("Arial", 8.25F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.CmdReadPalette.ForeColor = System.Drawing.SystemColors.ControlText;
-            this.CmdReadPalette.Location = new System.Drawing.Point(843, 476);
+            this.CmdReadPalette.Location = new System.Drawing.Point(843, 478);
             this.CmdReadPalette.Name = "CmdReadPalette";
             this.CmdReadPalette.RightToLeft = System.Windows.Forms.RightToLeft.No;
-            this.CmdReadPalette.Size = new System.Drawing.Size(76, 24);
+            this.CmdReadPalette.Size = new System.Drawing.Size(76, 22);
             this.CmdReadPalette.TabIndex = 450;
             this.CmdReadPalette.Text = "READ Palette";
             this.CmdReadPalette.UseVisualStyleBackColor = false;

@@ -1,7 +1,7 @@
 #!/usr/bin/env bash
 # The project's network lab (see README). Every run of the program or of its tests happens inside
 # it, because the program pings every host of its own subnet.
-#   lab.sh up [AP500|AP700]   set up the lab (idempotent) and (re)start the unit stand-in
+#   lab.sh up [AP500|AP700]   set up the lab (idempotent) and (re)start the unit stand-in, blank
 #   lab.sh stop-unit          stop the unit stand-in (the lab stays)
 #   lab.sh run CMD [ARG...]   set up the lab if needed, then run CMD inside the program namespace
 # Needs root, iproute2, socat and python3.
@@ -58,10 +58,6 @@ stop_unit() {
 
 start_unit() {
     local model=${1:-AP700}
-    if [ -f "$RUN/unit.pid" ] && kill -0 "$(cat "$RUN/unit.pid")" 2>/dev/null \
-        && [ "$(cat "$RUN/unit.model" 2>/dev/null)" = "$model" ]; then
-        return
-    fi
     stop_unit
     setsid ip netns exec "$UNIT_NS" python3 "$here/unit.py" "$model" "$UNIT_TTY" "$UNIT_ADDR" \
         </dev/null >"$RUN/unit.log" 2>&1 &
@@ -84,7 +80,7 @@ case "${1:-up}" in
     run)
         shift
         setup
-        [ -f "$RUN/unit.pid" ] || start_unit AP700
+        { [ -f "$RUN/unit.pid" ] && kill -0 "$(cat "$RUN/unit.pid")" 2>/dev/null; } || start_unit AP700
         export LD_PRELOAD="$here/ptyshim/ptyshim.so${LD_PRELOAD:+:$LD_PRELOAD}"
         export MONO_IOMAP=all
         export TORMELIX_SERIAL_PORT="$SERIAL_PORT" TORMELIX_UNIT_ADDR="$UNIT_ADDR"

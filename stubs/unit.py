@@ -13,6 +13,7 @@ import os
 import select
 import socket
 import sys
+import termios
 import threading
 import tty
 
@@ -44,9 +45,14 @@ class Unit:
                 self.records[n - 2] = text
 
 
-def serve_serial(unit, path):
+def open_serial(path):
     fd = os.open(path, os.O_RDWR | os.O_NOCTTY)
     tty.setraw(fd)
+    termios.tcflush(fd, termios.TCIFLUSH)   # what was sent before the unit was on is lost
+    return fd
+
+
+def serve_serial(unit, fd):
     writing = None      # index of the record being received after '<', else None
     pending = b""
     while True:
@@ -129,8 +135,9 @@ def main():
     model, path, address = sys.argv[1:4]
     port = int(sys.argv[4]) if len(sys.argv) > 4 else 5060
     unit = Unit(model)
+    fd = open_serial(path)      # before the IP side listens: the lab script waits for that
     threading.Thread(target=serve_ip, args=(unit, address, port), daemon=True).start()
-    serve_serial(unit, path)
+    serve_serial(unit, fd)
 
 
 if __name__ == "__main__":

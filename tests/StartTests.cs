@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Threading.Tasks;
 using Xunit;
 
 namespace TormeLix.Tests
@@ -13,16 +14,16 @@ namespace TormeLix.Tests
         [Fact]
         public void PortListHoldsTheCableAndTheIpPhoneAdapterOnceTheComboHadFocus()
         {
-            Ui.Run(() =>
+            Ui.Run(async () =>
             {
-                var form = Ui.NewForm();
+                var form = await Ui.NewForm();
                 var keys = form.ComboCOMPORT.Items.Cast<KeyValuePair<string, string>>().Select(kv => kv.Key).ToList();
                 Assert.Contains(Serial, keys);
 
                 form.CmdExit.Focus();
-                Ui.Pump(1500);
+                await Ui.Pump(1500);
                 form.ComboCOMPORT.Focus();
-                Ui.PumpUntil(() => form.ComboCOMPORT.Items.Cast<KeyValuePair<string, string>>().Any(kv => kv.Key == "IP1:"), 10000);
+                await Ui.PumpUntil(() => form.ComboCOMPORT.Items.Cast<KeyValuePair<string, string>>().Any(kv => kv.Key == "IP1:"), 10000);
                 var ip = form.ComboCOMPORT.Items.Cast<KeyValuePair<string, string>>().First(kv => kv.Key == "IP1:");
                 Assert.StartsWith("IP1: ", ip.Value);
                 Assert.EndsWith(" " + UnitAddress, ip.Value);

@@ -2,8 +2,10 @@ using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using TormeLix;
 
@@ -18,45 +20,62 @@ namespace TormeLix.Tests
         static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
         static readonly Queue<string> answers = new Queue<string>();
         public static readonly List<string> Dialogs = new List<string>();
+        static Control marshal;
 
-        static Ui()
+        /// <summary>Starts the UI thread once (not in a static constructor: its thread reads this class).</summary>
+        static void Start()
         {
+            if (marshal != null)
+            {
+                return;
+            }
+            var ready = new ManualResetEventSlim();
             var thread = new Thread(() =>
             {
                 Application.EnableVisualStyles();
                 Application.SetCompatibleTextRenderingDefault(false);
-                var timer = new System.Windows.Forms.Timer { Interval = 50 };
-                timer.Tick += (s, e) => AnswerDialogs();
-                timer.Start();
-                foreach (var action in work.GetConsumingEnumerable())
-                {
-                    action();
-                }
+                marshal = new Control();
+                marshal.CreateControl();
+                ready.Set();
+                Application.Run();
             });
             thread.SetApartmentState(ApartmentState.STA);
             thread.IsBackground = true;
             thread.Start();
+            ready.Wait();
+            // A message box runs its own modal loop; it is answered from outside, through that loop.
+            var answerer = new Thread(() =>
+            {
+                while (true)
+                {
+                    Thread.Sleep(50);
+                    marshal.Invoke(new Action(AnswerDialogs));
+                }
+            });
+            answerer.IsBackground = true;
+            answerer.Start();
         }
 
-        /// <summary>Runs the body on the UI thread and rethrows what it throws.</summary>
-        public static void Run(Action body)
+        /// <summary>Runs the body on the UI thread, inside its message loop, and rethrows what it throws.</summary>
+        public static void Run(Func<Task> body)
         {
+            Start();
             Exception failure = null;
             var done = new ManualResetEventSlim();
-            work.Add(() =>
+            marshal.BeginInvoke(new Action(async () =>
             {
                 try
                 {
                     Dialogs.Clear();
                     answers.Clear();
-                    body();
+                    await body();
                 }
                 catch (Exception e)
                 {
                     failure = e;
                 }
                 done.Set();
-            });
+            }));
             done.Wait();
             if (failure != null)
             {
@@ -64,15 +83,23 @@ namespace TormeLix.Tests
             }
         }
 
-        public static mainForm NewForm()
+        public static async Task<mainForm> NewForm()
         {
+            // The Code Blue flash timer and its phase are static, made for one form a process: the
+            // timer of the form made before is stopped, so only the newest form flashes.
+            var flash = typeof(mainForm).GetField("bTimer", BindingFlags.NonPublic | BindingFlags.Static);
+            var previous = (System.Timers.Timer)flash.GetValue(null);
+            if (previous != null)
+            {
+                previous.Enabled = false;
+            }
             var form = new mainForm();
             form.Show();
-            Pump(200);
+            await Pump(200);
             return form;
         }
 
-        /// <summary>The buttons to click on the next message boxes, in order; "OK" or "Yes" when none is left.</summary>
+        /// <summary>The buttons to click on the next message boxes that have them, in order; else "OK" or "Yes".</summary>
         public static void Answer(params string[] buttons)
         {
             foreach (var b in buttons)
@@ -81,17 +108,12 @@ namespace TormeLix.Tests
             }
         }
 
-        public static void Pump(int ms)
+        public static Task Pump(int ms)
         {
-            var watch = Stopwatch.StartNew();
-            while (watch.ElapsedMilliseconds < ms)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
+            return Task.Delay(ms);
         }
 
-        public static void PumpUntil(Func<bool> done, int timeoutMs = 60000)
+        public static async Task PumpUntil(Func<bool> done, int timeoutMs = 60000)
         {
             var watch = Stopwatch.StartNew();
             while (!done())
@@ -100,8 +122,7 @@ namespace TormeLix.Tests
                 {
                     throw new TimeoutException("dialogs so far: " + string.Join(" | ", Dialogs));
                 }
-                Application.DoEvents();
-                Thread.Sleep(10);
+                await Task.Delay(20);
             }
         }
 
@@ -115,7 +136,7 @@ namespace TormeLix.Tests
                 }
                 var text = (string)f.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
                 var buttons = (Button[])f.GetType().GetField("buttons", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
-                string wanted = answers.Count > 0 ? answers.Peek() : null;
+                string wanted = answers.Count > 0 && buttons.Any(b => b != null && b.Text == answers.Peek()) ? answers.Peek() : null;
                 Button chosen = null;
                 foreach (var b in buttons)
                 {
@@ -154,7 +175,6 @@ namespace TormeLix.Tests
         {
             var radio = Get<RadioButton>(form, name);
             radio.PerformClick();
-            Pump(50);
         }
 
         /// <summary>Types one key into a control as the keyboard does: KeyPress, then the text if not handled.</summary>
