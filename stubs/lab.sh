@@ -19,7 +19,7 @@ UNIT_TTY=$RUN/unit-tty          # the unit's end of the cable
 
 setup() {
     mkdir -p "$RUN"
-    [ -f "$here/ptyshim/ptyshim.so" ] || gcc -shared -fPIC -O2 -o "$here/ptyshim/ptyshim.so" "$here/ptyshim/ptyshim.c" -ldl
+    [ "$here/ptyshim/ptyshim.so" -nt "$here/ptyshim/ptyshim.c" ] || gcc -shared -fPIC -O2 -o "$here/ptyshim/ptyshim.so" "$here/ptyshim/ptyshim.c" -ldl
     if ! ip netns list | grep -qw "$PROG_NS"; then
         ip netns add "$PROG_NS"
     fi

@@ -196,7 +196,11 @@ namespace TormeLix.Tests
             }
             var saved = Directory.GetFiles(home, "CommPort", SearchOption.AllDirectories).Single();
             var lines = File.ReadAllLines(saved);
-            Assert.Equal(new[] { Environment.GetEnvironmentVariable("TORMELIX_SERIAL_PORT"), "AP700" }, lines);
+            Assert.Equal(2, lines.Length);
+            Assert.Contains(lines[0], System.IO.Ports.SerialPort.GetPortNames());
+            Assert.Equal("AP700", lines[1]);
+            // The next start: the cable's port (not the first of the list where the machine has more).
+            lines[0] = Environment.GetEnvironmentVariable("TORMELIX_SERIAL_PORT");
 
             Ui.Run(async () =>
             {
