@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Linq;
@@ -17,7 +16,6 @@ namespace TormeLix.Tests
     /// </summary>
     static class Ui
     {
-        static readonly BlockingCollection<Action> work = new BlockingCollection<Action>();
         static readonly Queue<string> answers = new Queue<string>();
         public static readonly List<string> Dialogs = new List<string>();
         static Control marshal;
