@@ -19,6 +19,7 @@ namespace TormeLix.Tests
             var form = await Ui.NewForm();
             if (port == "IP1:")
             {
+                await Ui.UnitAdapterKnown();
                 form.ComboCOMPORT.Focus();
                 await Ui.PumpUntil(() => Items(form).Any(kv => kv.Key == "IP1:"), 10000);
             }
@@ -167,7 +168,6 @@ namespace TormeLix.Tests
                 form.TxtRedButtPhNr1.Text = "untouched";
                 Ui.Click(form, "CmdReadDevice");
                 await Ui.PumpUntil(() => message == null || Ui.Dialogs.Count > 0, 60000);
-                await Ui.Pump(500);
                 Assert.Equal(message == null ? new string[0] : new[] { message }, Ui.Dialogs);
                 Assert.Equal("untouched", form.TxtRedButtPhNr1.Text);
                 Assert.Equal("", form.TxtDeviceSoftVersion.Text);

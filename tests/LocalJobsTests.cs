@@ -3,7 +3,6 @@ using System.Diagnostics;
 using System.Drawing;
 using System.IO;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using System.Threading.Tasks;
 using Xunit;
@@ -176,15 +175,11 @@ namespace TormeLix.Tests
             program.BeginOutputReadLine();
             try
             {
-                var window = Xdotool("search --sync --onlyvisible --name ValteVan").Split('\n').Last();
-                var size = Xdotool("getwindowgeometry --shell " + window).Split('\n')
-                    .Select(l => l.Split('=')).ToDictionary(kv => kv[0], kv => int.Parse(kv[1]));
-                // The designer lays the form out on 1008 x 789; it is scaled to the display's font.
-                Thread.Sleep(1000);
-                Func<int, int, string> at = (x, y) => " " + x * size["WIDTH"] / 1008 + " " + y * size["HEIGHT"] / 789;
-                Xdotool("mousemove --window " + window + at(6 + 135 + 25 + 10, 6 + 6 + 39 + 9) + " click 1");
-                Thread.Sleep(500);
-                Xdotool("mousemove --window " + window + at(419 + 48, 600 + 36) + " click 1");
+                // Each control is clicked once its own window is visible, wherever the layout put it.
+                var radio = Xdotool("search --sync --onlyvisible --name ^AP700").Split('\n').Last();
+                Xdotool("mousemove --window " + radio + " 5 5 click 1");
+                var exit = Xdotool("search --sync --onlyvisible --name ^EXIT$").Split('\n').Last();
+                Xdotool("mousemove --window " + exit + " 10 10 click 1");
                 Assert.True(program.WaitForExit(20000));
             }
             finally
@@ -231,14 +226,13 @@ namespace TormeLix.Tests
                 Assert.True(Ui.Type(form.TxtRedButtNewDelay, '.'));
                 Assert.False(Ui.Type(form.TxtNewFacilityName, ' '));
                 Assert.True(Ui.Type(form.TxtNewFacilityName, '_'));
-                await Ui.Pump(300);
                 Assert.Equal("0123456789abcdABCD,*#", phone.Text);
                 Assert.Equal(Enumerable.Repeat("Invalid Entry!", 4), Ui.Dialogs);
 
                 // Without a window manager the X input focus must be given to the window by hand.
-                Xdotool("search --onlyvisible --name ValteVan windowfocus --sync");
+                Xdotool("search --sync --onlyvisible --name ValteVan windowfocus --sync");
                 phone.Focus();
-                await Ui.Pump(200);
+                await Ui.PumpUntil(() => phone.Focused, 5000);
                 Assert.False(Ui.Type(phone, '\r'));
                 await Ui.PumpUntil(() => !phone.Focused, 5000);
                 Assert.Empty(Ui.Dialogs.Skip(4));
@@ -313,18 +307,15 @@ namespace TormeLix.Tests
                 form.CmdCodeBlueButtLight.Text = "G";
                 var green = new System.Collections.Generic.HashSet<int>();
                 var yellow = new System.Collections.Generic.HashSet<int>();
-                var watch = Stopwatch.StartNew();
-                while (watch.ElapsedMilliseconds < 4000)
+                var off = Color.FromArgb(192, 192, 255).ToArgb();
+                // Both phases of the flash, in both areas, within a few seconds.
+                await Ui.PumpUntil(() =>
                 {
-                    await Ui.Pump(100);
                     green.Add(form.CmdCodeBlueButtNewLight.BackColor.ToArgb());
                     yellow.Add(form.CmdCodeBlueButtLight.BackColor.ToArgb());
-                }
-                var off = Color.FromArgb(192, 192, 255).ToArgb();
-                Assert.Contains(off, green);
-                Assert.Contains(Color.PaleVioletRed.ToArgb(), green);
-                Assert.Contains(off, yellow);
-                Assert.Contains(Color.LawnGreen.ToArgb(), yellow);
+                    return green.Contains(off) && green.Contains(Color.PaleVioletRed.ToArgb())
+                        && yellow.Contains(off) && yellow.Contains(Color.LawnGreen.ToArgb());
+                }, 10000);
                 form.Hide();
             });
         }

@@ -21,7 +21,7 @@ namespace TormeLix.Tests
                 Assert.Contains(Serial, keys);
 
                 form.CmdExit.Focus();
-                await Ui.Pump(1500);
+                await Ui.UnitAdapterKnown();
                 form.ComboCOMPORT.Focus();
                 await Ui.PumpUntil(() => form.ComboCOMPORT.Items.Cast<KeyValuePair<string, string>>().Any(kv => kv.Key == "IP1:"), 10000);
                 var ip = form.ComboCOMPORT.Items.Cast<KeyValuePair<string, string>>().First(kv => kv.Key == "IP1:");

@@ -34,6 +34,7 @@ namespace TormeLix.Tests
                 Application.SetCompatibleTextRenderingDefault(false);
                 marshal = new Control();
                 marshal.CreateControl();
+                SynchronizationContext.SetSynchronizationContext(new HandlerContext());
                 ready.Set();
                 Application.Run();
             });
@@ -60,7 +61,8 @@ namespace TormeLix.Tests
             Start();
             Exception failure = null;
             var done = new ManualResetEventSlim();
-            marshal.BeginInvoke(new Action(async () =>
+            // A Task, not async void: the body is not one of the handlers HandlerContext counts.
+            marshal.BeginInvoke(new Func<Task>(async () =>
             {
                 try
                 {
@@ -81,7 +83,7 @@ namespace TormeLix.Tests
             }
         }
 
-        public static async Task<mainForm> NewForm()
+        public static Task<mainForm> NewForm()
         {
             // The Code Blue flash timer and its phase are static, made for one form a process: the
             // timer of the form made before is stopped, so only the newest form flashes.
@@ -93,8 +95,7 @@ namespace TormeLix.Tests
             }
             var form = new mainForm();
             form.Show();
-            await Pump(200);
-            return form;
+            return Task.FromResult(form);
         }
 
         /// <summary>The buttons to click on the next message boxes that have them, in order; else "OK" or "Yes".</summary>
@@ -106,21 +107,58 @@ namespace TormeLix.Tests
             }
         }
 
-        public static Task Pump(int ms)
+        /// <summary>Waits until the ARP table, which the port list reads, holds the unit's IP phone adapter (00:0b:82).</summary>
+        public static Task UnitAdapterKnown()
         {
-            return Task.Delay(ms);
+            return PumpUntil(() => System.IO.File.ReadAllText("/proc/net/arp").Contains("00:0b:82"), 10000);
         }
 
+        /// <summary>
+        /// Waits until done holds and every async handler (Read, Store) has returned: a box they
+        /// show runs its own modal loop, and the test must not take its next step inside it.
+        /// </summary>
         public static async Task PumpUntil(Func<bool> done, int timeoutMs = 60000)
         {
             var watch = Stopwatch.StartNew();
-            while (!done())
+            while (HandlerContext.Running > 0 || !done())
             {
                 if (watch.ElapsedMilliseconds > timeoutMs)
                 {
                     throw new TimeoutException("dialogs so far: " + string.Join(" | ", Dialogs));
                 }
                 await Task.Delay(20);
+            }
+        }
+
+        /// <summary>The UI thread's context: async void handlers report their start and end to it.</summary>
+        class HandlerContext : SynchronizationContext
+        {
+            public static int Running;
+            readonly SynchronizationContext inner = new WindowsFormsSynchronizationContext();
+
+            public override void Post(SendOrPostCallback d, object state)
+            {
+                inner.Post(d, state);
+            }
+
+            public override void Send(SendOrPostCallback d, object state)
+            {
+                inner.Send(d, state);
+            }
+
+            public override SynchronizationContext CreateCopy()
+            {
+                return this;
+            }
+
+            public override void OperationStarted()
+            {
+                Running++;
+            }
+
+            public override void OperationCompleted()
+            {
+                Running--;
             }
         }
 
