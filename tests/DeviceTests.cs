@@ -19,9 +19,7 @@ namespace TormeLix.Tests
             var form = await Ui.NewForm();
             if (port == "IP1:")
             {
-                await Ui.UnitAdapterKnown();
-                form.ComboCOMPORT.Focus();
-                await Ui.PumpUntil(() => Items(form).Any(kv => kv.Key == "IP1:"), 10000);
+                await Ui.FocusPortListUntilIpRow(form);
             }
             form.ComboCOMPORT.SelectedItem = Items(form).First(kv => kv.Key == port);
             Ui.Radio(form, model == "AP500" ? "radioAP500" : "radioAP700");

@@ -20,10 +20,7 @@ namespace TormeLix.Tests
                 var keys = form.ComboCOMPORT.Items.Cast<KeyValuePair<string, string>>().Select(kv => kv.Key).ToList();
                 Assert.Contains(Serial, keys);
 
-                form.CmdExit.Focus();
-                await Ui.UnitAdapterKnown();
-                form.ComboCOMPORT.Focus();
-                await Ui.PumpUntil(() => form.ComboCOMPORT.Items.Cast<KeyValuePair<string, string>>().Any(kv => kv.Key == "IP1:"), 10000);
+                await Ui.FocusPortListUntilIpRow(form);
                 var ip = form.ComboCOMPORT.Items.Cast<KeyValuePair<string, string>>().First(kv => kv.Key == "IP1:");
                 Assert.StartsWith("IP1: ", ip.Value);
                 Assert.EndsWith(" " + UnitAddress, ip.Value);

@@ -107,10 +107,16 @@ namespace TormeLix.Tests
             }
         }
 
-        /// <summary>Waits until the ARP table, which the port list reads, holds the unit's IP phone adapter (00:0b:82).</summary>
-        public static Task UnitAdapterKnown()
+        /// <summary>
+        /// Once the ARP table, which the port list reads, holds the unit's IP phone adapter (00:0b:82),
+        /// gives the port list focus as a user does and waits for its "IP1:" row.
+        /// </summary>
+        public static async Task FocusPortListUntilIpRow(mainForm form)
         {
-            return PumpUntil(() => System.IO.File.ReadAllText("/proc/net/arp").Contains("00:0b:82"), 10000);
+            await PumpUntil(() => System.IO.File.ReadAllText("/proc/net/arp").Contains("00:0b:82"), 10000);
+            form.CmdExit.Focus();
+            form.ComboCOMPORT.Focus();
+            await PumpUntil(() => form.ComboCOMPORT.Items.Cast<KeyValuePair<string, string>>().Any(kv => kv.Key == "IP1:"), 10000);
         }
 
         /// <summary>
