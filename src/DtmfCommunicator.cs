@@ -78,9 +78,9 @@ namespace TormeLix
             }
             catch (Exception exc)
             {
-                // A failed dial is only recorded in CallState. Later calls then see an inactive
-                // call and return empty or false.
+                // A failed dial is recorded in CallState and returned as the message for the user.
                 call.CallState = exc.Message;
+                return exc.Message;
             }
 
             // This gives the call time to connect before "##" is sent. If the call is still not
@@ -202,11 +202,17 @@ namespace TormeLix
                 }
                 ManualResetEvent manual = new ManualResetEvent(false);
                 manual.WaitOne(100);
+                manual.Dispose();
             }
 
-            string dtmf = call.DTMFIn;
+            string dtmf;
             // The buffer is cleared so the next read does not pick up tones left from this reply.
-            call.DTMFIn = "";
+            // The lock keeps a tone that arrives meanwhile from being lost.
+            lock (call)
+            {
+                dtmf = call.DTMFIn;
+                call.DTMFIn = "";
+            }
 
             string ret_str = dtmfToString(dtmf);
 
@@ -262,7 +268,7 @@ namespace TormeLix
             string dtmf = StringTodtmf(str);
             int nError = 0;
             // The 220-failure cap is shared across the whole string, not counted per tone. The
-            // method still returns true once the cap is hit.
+            // method returns false once the cap is hit.
             for (int i = 0; i < dtmf.Length && nError < 220; i++)
             {
                 try
@@ -279,7 +285,7 @@ namespace TormeLix
                 }
             }
 
-            return true;
+            return nError < 220;
         }
 
         public void Close()
@@ -344,8 +350,11 @@ namespace TormeLix
             public override void onDtmfDigit(OnDtmfDigitParam prm)
             {
                 // Digits arrive on a library thread while GetNextString reads and clears the same
-                // field.
-                DTMFIn += prm.digit;
+                // field, under the same lock.
+                lock (this)
+                {
+                    DTMFIn += prm.digit;
+                }
             }
 
         }

@@ -121,12 +121,12 @@ namespace TormeLix
             int readOffset = 0; //The start of the place where incoming data is added
 
             newString[0] = '\0';
-            // Timeouts are swallowed and the read repeats, so this returns only after all 24 chars
-            // have arrived.
+            // The read repeats until all 24 chars have arrived. A timeout or a failed read returns
+            // "", so a unit that stops answering ends the wait.
             while (readOffset < 24)
             {
                 try { readOffset += outPort.Read(newString, readOffset, 24 - readOffset); }//The actual string in the buffer may shorter than what we think, no timeout exception wanted
-                catch (Exception ex) { ex.ToString(); }
+                catch (Exception) { return ""; }
             }
 
             
@@ -167,10 +167,11 @@ namespace TormeLix
 
             int readOffset = 0; //The start of the place where incoming data is added
 
+            // As in GetVersion, a timeout or a failed read returns "".
             while (readOffset < 24)
             {
                 try { readOffset += outPort.Read(newString, readOffset, 24 - readOffset); }//The actual string in the buffer may shorter than what we think, no timeout exception wanted
-                catch (Exception ex) { ex.ToString(); }
+                catch (Exception) { return ""; }
             }
 
 

@@ -133,13 +133,18 @@ class GetNetTable
             }
         }
 
-        // If no interface matched, start stays null and no ping is sent. SendAsync returns at
-        // once, and nothing here waits for replies.
+        // If no interface matched, start stays null and no ping is sent. The pings are sent from
+        // the thread pool, so their replies complete there and not on this (UI) thread, which
+        // waits for all of them below: only then do the live hosts stand in the ARP table.
+        List<System.Threading.Tasks.Task> pings = new List<System.Threading.Tasks.Task>();
         while (start != null)
         {
             Ping pingSender = new Ping();
-            // The Ping object is passed as the state object.
-            pingSender.SendAsync(new IPAddress(start), pingSender);
+            IPAddress address = new IPAddress(start);
+            pings.Add(System.Threading.Tasks.Task.Run(() => pingSender.SendPingAsync(address)).ContinueWith(sent => pingSender.Dispose()));
+            // end is compared before each increment, so end is the last address pinged.
+            if (start.SequenceEqual(end))
+                break;
             start[hostip.Length - 1] = (byte)((byte)start[hostip.Length - 1] + 1);
             for (int i = hostip.Length - 1; i >= 0; i--)
             {
@@ -149,10 +154,8 @@ class GetNetTable
                     break;
                 start[i - 1] = (byte)((byte)start[i - 1] + 1);
             }
-            // end is compared after each increment, so end itself is never pinged.
-            if (start.SequenceEqual(end))
-                break;
         }
+        System.Threading.Tasks.Task.WaitAll(pings.ToArray());
         
 
         // The first call passes no buffer and only learns the size. ERROR_INSUFFICIENT_BUFFER is

@@ -161,6 +161,7 @@ namespace TormeLix
             g.DrawLine(p, e.Graphics.MeasureString(box.Text, box.Font).Width + 12, 7, tabRect.Width - 2, 7);    //上右
             g.DrawLine(p, tabRect.Width - 2, 7, tabRect.Width - 2, tabRect.Height - 2);                         //右
             g.DrawLine(p, tabRect.Width - 2, tabRect.Height - 2, 0, tabRect.Height - 2);				       //下
+            p.Dispose();
         }
 
 

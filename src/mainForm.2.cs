@@ -83,13 +83,19 @@ namespace TormeLix
 
             if (Serial)
             {
-                return await Task.Run(() =>
+                string ser_stri = await Task.Run(() =>
                 {
                     // Normalising to spaces and trimming lets the caller compare the result with
                     // TxtPCSoftVersion.Text as an exact string. For example, "V-1.2 " becomes "V
                     // 1.2".
                     return ser.GetVersion().Replace('-', ' ').Trim();
                 });
+                // An empty version reply closes the port here before "" is returned.
+                if (ser_stri.Length == 0)
+                {
+                    ClosePort();
+                }
+                return ser_stri;
             }
             else
             {

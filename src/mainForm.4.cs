@@ -30,9 +30,10 @@ namespace TormeLix
         private void CmdExit_Click(object sender, EventArgs e)
         {
             // The selected port key goes on the first line and the model name on the second. The
-            // cast assumes the combo holds KeyValuePair items and that one is selected.
+            // cast assumes the combo holds KeyValuePair items. With no port selected (an empty
+            // port list) the first line is empty.
             var writer = new StreamWriter(Application.UserAppDataPath + "\\CommPort");
-            writer.WriteLine(((KeyValuePair<string, string>)ComboCOMPORT.SelectedItem).Key);
+            writer.WriteLine(ComboCOMPORT.SelectedItem == null ? "" : ((KeyValuePair<string, string>)ComboCOMPORT.SelectedItem).Key);
             if (radioAP500.Checked)
                 writer.WriteLine("AP500");
             else

@@ -83,7 +83,7 @@ case "${1:-up}" in
         { [ -f "$RUN/unit.pid" ] && kill -0 "$(cat "$RUN/unit.pid")" 2>/dev/null; } || start_unit AP700
         export LD_PRELOAD="$here/ptyshim/ptyshim.so${LD_PRELOAD:+:$LD_PRELOAD}"
         export MONO_IOMAP=all
-        export TORMELIX_SERIAL_PORT="$SERIAL_PORT" TORMELIX_UNIT_ADDR="$UNIT_ADDR"
+        export TORMELIX_SERIAL_PORT="$SERIAL_PORT" TORMELIX_UNIT_ADDR="$UNIT_ADDR" TORMELIX_UNIT_TTY="$UNIT_TTY"
         exec ip netns exec "$PROG_NS" "$@"
         ;;
     *)

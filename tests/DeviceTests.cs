@@ -174,6 +174,61 @@ namespace TormeLix.Tests
             Ui.Lab("up AP700");
         }
 
+        /// <summary>
+        /// A unit at the far end of the cable (the stand-in stopped) that answers '?' and '^' and '>'
+        /// with what it is given, and then falls silent.
+        /// </summary>
+        static System.IO.Ports.SerialPort UnitThatFallsSilent(string version, string records)
+        {
+            Ui.Lab("stop-unit");
+            var unit = new System.IO.Ports.SerialPort(Environment.GetEnvironmentVariable("TORMELIX_UNIT_TTY"), 9600);
+            unit.Open();
+            new System.Threading.Thread(() =>
+            {
+                try
+                {
+                    while (true)
+                    {
+                        var c = unit.ReadByte();
+                        unit.Write(c == '?' ? "!" : c == '^' ? version : c == '>' ? records : "");
+                    }
+                }
+                catch (Exception)
+                {
+                    // closed by the test
+                }
+            }) { IsBackground = true }.Start();
+            return unit;
+        }
+
+        [Theory]
+        [InlineData("")]
+        [InlineData("Version 24.2")]
+        public void ReadFromAUnitThatFallsSilentEndsWithThePortClosedAndTheAnimationStopped(string version)
+        {
+            var unit = UnitThatFallsSilent(version.PadRight(version == "" ? 0 : 24), "".PadRight(3 * 24, '7'));
+            try
+            {
+                Ui.Run(async () =>
+                {
+                    var form = await FormOn(Serial, "AP700");
+                    Ui.Click(form, "CmdReadDevice");
+                    await Ui.PumpUntil(() => Ui.Get<int>(form, "YellowIdx") == -1, 60000);
+                    Assert.Equal(version, form.TxtDeviceSoftVersion.Text);
+                    // Without a version the read ends quietly, as with an IP call that gets none.
+                    Assert.Equal(version == "" ? new string[0] : new[] { "Communications error" }, Ui.Dialogs);
+                    var ser = Ui.Get<object>(form, "ser");
+                    Assert.False(Ui.Get<System.IO.Ports.SerialPort>(ser, "outPort").IsOpen);
+                    form.Hide();
+                });
+            }
+            finally
+            {
+                unit.Close();
+                Ui.Lab("up AP700");
+            }
+        }
+
         [Fact]
         public void VerifyNamesTheFirstDifferingField()
         {

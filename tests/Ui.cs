@@ -107,13 +107,9 @@ namespace TormeLix.Tests
             }
         }
 
-        /// <summary>
-        /// Once the ARP table, which the port list reads, holds the unit's IP phone adapter (00:0b:82),
-        /// gives the port list focus as a user does and waits for its "IP1:" row.
-        /// </summary>
+        /// <summary>Gives the port list focus as a user does and waits for its "IP1:" row.</summary>
         public static async Task FocusPortListUntilIpRow(mainForm form)
         {
-            await PumpUntil(() => System.IO.File.ReadAllText("/proc/net/arp").Contains("00:0b:82"), 10000);
             form.CmdExit.Focus();
             form.ComboCOMPORT.Focus();
             await PumpUntil(() => form.ComboCOMPORT.Items.Cast<KeyValuePair<string, string>>().Any(kv => kv.Key == "IP1:"), 10000);
