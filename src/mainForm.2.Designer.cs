@@ -104,7 +104,7 @@ namespace TormeLix
                     try
                     {
                         TxtYear.Text = (System.Convert.ToInt16(cr.Substring(12, 2).Trim()) + 2002).ToString();
-                        TxtMonth.Text = new System.DateTime(2002, System.Convert.ToInt16(cr.Substring(14, 2).Trim()), 1).ToString("MMM").ToUpper();
+                        TxtMonth.Text = new System.DateTime(2002, System.Convert.ToInt16(cr.Substring(14, 2).Trim()), 1).ToString("MMM", System.Globalization.CultureInfo.InvariantCulture).ToUpper();
                         TxtDate.Text = cr.Substring(16, 2).Trim();
                     }
                     catch (System.Exception excep)
@@ -264,7 +264,7 @@ namespace TormeLix
                     {
                         TxtYear.Text = (System.Convert.ToInt16(cv.Substring(18, 2).Trim()) + 2002).ToString();
                     
-                        TxtMonth.Text = new System.DateTime(2002, System.Convert.ToInt16(cv.Substring(20,2).Trim()), 1).ToString("MMM").ToUpper();
+                        TxtMonth.Text = new System.DateTime(2002, System.Convert.ToInt16(cv.Substring(20,2).Trim()), 1).ToString("MMM", System.Globalization.CultureInfo.InvariantCulture).ToUpper();
                     
                         TxtDate.Text = cv.Substring(22, 2).Trim();
                     }

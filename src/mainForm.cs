@@ -14,12 +14,12 @@ namespace TormeLix
     {
         /// <summary>
         /// Fills the new (green) fields with the default values. The date is today's, with the
-        /// month as an upper-case three-letter name from the current culture.
+        /// month as an upper-case three-letter name from the invariant culture, as Store parses it.
         /// </summary>
         private void ResetGreen()
         {
             ComboNewYear.Text=DateTime.Now.Year.ToString();
-            ComboNewMonth.Text=DateTime.Now.ToString("MMM").ToUpper();
+            ComboNewMonth.Text=DateTime.Now.ToString("MMM", System.Globalization.CultureInfo.InvariantCulture).ToUpper();
             ComboNewDate.Text=DateTime.Now.Day.ToString();
 
             // Delay defaults are entered as text in the same format the delay filter accepts. Most

@@ -136,6 +136,28 @@ namespace TormeLix.Tests
         }
 
         [Fact]
+        public void StoreWithTodaysDefaultDateVerifiesWhereMonthNamesAreNotEnglish()
+        {
+            Ui.Lab("up AP700");
+            Ui.Run(async () =>
+            {
+                var culture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("ru-RU");
+                try
+                {
+                    var form = await FormOn(Serial, "AP700");
+                    await Store(form);
+                    Assert.Equal(new[] { "Store in Device?  Device Soft Version Is Correct!", "Verify Succeeded!" }, Ui.Dialogs);
+                    form.Hide();
+                }
+                finally
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = culture;
+                }
+            });
+        }
+
+        [Fact]
         public void StoreRefusesAUnitOfTheOtherModelAndWritesNothing()
         {
             Ui.Lab("up AP700");
