@@ -81,33 +81,27 @@ namespace TormeLix
                 return "";
             }
 
+            string out_stri;
             if (Serial)
             {
-                string ser_stri = await Task.Run(() =>
+                out_stri = await Task.Run(() =>
                 {
                     // Normalising to spaces and trimming lets the caller compare the result with
                     // TxtPCSoftVersion.Text as an exact string. For example, "V-1.2 " becomes "V
                     // 1.2".
                     return ser.GetVersion().Replace('-', ' ').Trim();
                 });
-                // An empty version reply closes the port here before "" is returned.
-                if (ser_stri.Length == 0)
-                {
-                    ClosePort();
-                }
-                return ser_stri;
             }
             else
             {
-                string out_stri = dtmf.GetVersion().Replace('-', ' ').Trim();
-                // On the IP path an empty version reply closes the call here before "" is
-                // returned.
-                if (out_stri.Length == 0)
-                {
-                    ClosePort();
-                }
-                return out_stri;
+                out_stri = dtmf.GetVersion().Replace('-', ' ').Trim();
             }
+            // On either path an empty version reply closes the link here before "" is returned.
+            if (out_stri.Length == 0)
+            {
+                ClosePort();
+            }
+            return out_stri;
         }
 
         /// <summary>

@@ -21,14 +21,9 @@ namespace TormeLix.Tests
             {
                 await Ui.FocusPortListUntilIpRow(form);
             }
-            form.ComboCOMPORT.SelectedItem = Items(form).First(kv => kv.Key == port);
+            form.ComboCOMPORT.SelectedItem = Ui.Items(form).First(kv => kv.Key == port);
             Ui.Radio(form, model == "AP500" ? "radioAP500" : "radioAP700");
             return form;
-        }
-
-        static IEnumerable<KeyValuePair<string, string>> Items(mainForm form)
-        {
-            return form.ComboCOMPORT.Items.Cast<KeyValuePair<string, string>>();
         }
 
         static void FillGreen(mainForm form)

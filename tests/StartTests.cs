@@ -20,12 +20,12 @@ namespace TormeLix.Tests
             Ui.Run(async () =>
             {
                 var form = await Ui.NewForm();
-                var items = form.ComboCOMPORT.Items.Cast<KeyValuePair<string, string>>().ToList();
+                var items = Ui.Items(form).ToList();
                 Assert.Contains(Serial, items.Select(kv => kv.Key));
                 Assert.Contains(items, kv => kv.Key.StartsWith("IP") && kv.Value.EndsWith(" " + UnitAddress));
 
                 await Ui.FocusPortListUntilIpRow(form);
-                var ip = form.ComboCOMPORT.Items.Cast<KeyValuePair<string, string>>().First(kv => kv.Key == "IP1:");
+                var ip = Ui.Items(form).First(kv => kv.Key == "IP1:");
                 Assert.StartsWith("IP1: ", ip.Value);
                 Assert.EndsWith(" " + UnitAddress, ip.Value);
                 form.Hide();

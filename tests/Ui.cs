@@ -107,12 +107,18 @@ namespace TormeLix.Tests
             }
         }
 
+        /// <summary>The port list's rows: Key is the name the link opens with, Value the text shown.</summary>
+        public static IEnumerable<KeyValuePair<string, string>> Items(mainForm form)
+        {
+            return form.ComboCOMPORT.Items.Cast<KeyValuePair<string, string>>();
+        }
+
         /// <summary>Gives the port list focus as a user does and waits for its "IP1:" row.</summary>
         public static async Task FocusPortListUntilIpRow(mainForm form)
         {
             form.CmdExit.Focus();
             form.ComboCOMPORT.Focus();
-            await PumpUntil(() => form.ComboCOMPORT.Items.Cast<KeyValuePair<string, string>>().Any(kv => kv.Key == "IP1:"), 10000);
+            await PumpUntil(() => Items(form).Any(kv => kv.Key == "IP1:"), 10000);
         }
 
         /// <summary>
