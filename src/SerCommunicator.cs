@@ -1,23 +1,8 @@
 using System;
 using System.IO.Ports;
-using System.Windows.Forms;
 
 namespace TormeLix
 {
-    static class Program
-    {
-        /// <summary>
-        /// The main entry point for the application.
-        /// </summary>
-        [STAThread]
-        static void Main()
-        {
-            Application.EnableVisualStyles();
-            Application.SetCompatibleTextRenderingDefault(false);
-            Application.Run(new mainForm());
-        }
-    }
-
     /// <summary>
     /// Talks to the device at 9600 8N1 with one-character commands. A '!' reply means acknowledged,
     /// and settings travel in 24-char blocks. OpenCom must succeed before any other method is used.
