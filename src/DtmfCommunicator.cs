@@ -36,7 +36,7 @@ namespace TormeLix
         {
             // The call target is the third space-separated word, so fewer than three words throws
             // here.
-            string[] goods = outPortName.Split(' ');
+            string[] words = outPortName.Split(' ');
             ep = new Endpoint();
             ep.libCreate();
 
@@ -74,7 +74,7 @@ namespace TormeLix
             
             try
             {
-                call.makeCall("sip:" + goods[2], prm);
+                call.makeCall("sip:" + words[2], prm);
             }
             catch (Exception exc)
             {

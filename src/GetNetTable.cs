@@ -187,20 +187,20 @@ class GetNetTable
             // Get the number of entries in the buffer table
             // Can't increment a pointer, so must increment the variable and reset
             // go to where the indexes start.
-            int dwIndx = Marshal.ReadInt32(structArray);
+            int rowCount = Marshal.ReadInt32(structArray);
 
             // Get pointer to where indexes start
             IntPtr pStructArray = new IntPtr(structArray.ToInt64() + Marshal.SizeOf(typeof(int)));
 
 
-            MIB_IPNETROW[] structarray = new MIB_IPNETROW[dwIndx];
+            MIB_IPNETROW[] rows = new MIB_IPNETROW[rowCount];
 
             // struct array={int entries, MIB_IPNETROW[])
-            for (int i = 0; i < dwIndx; i++)
+            for (int i = 0; i < rowCount; i++)
             {
 
                 // Row i starts at 4 + i * sizeof(MIB_IPNETROW) bytes into the buffer.
-                structarray[i] = (MIB_IPNETROW)Marshal.PtrToStructure(new System.IntPtr(pStructArray.ToInt64() + (i * (Marshal.SizeOf(typeof(MIB_IPNETROW))))), typeof(MIB_IPNETROW));
+                rows[i] = (MIB_IPNETROW)Marshal.PtrToStructure(new System.IntPtr(pStructArray.ToInt64() + (i * (Marshal.SizeOf(typeof(MIB_IPNETROW))))), typeof(MIB_IPNETROW));
 
 
 
@@ -209,28 +209,28 @@ class GetNetTable
 
             int count = 1;
             
-            for (int i = 0; i < dwIndx; i++)
+            for (int i = 0; i < rowCount; i++)
             {
-                MIB_IPNETROW m = structarray[i];
+                MIB_IPNETROW row = rows[i];
 
 
                 // dwAddr holds the address in network byte order. On a little-endian machine,
                 // GetBytes yields the bytes in dotted order.
-                IPAddress IP = new IPAddress(BitConverter.GetBytes(m.dwAddr));
+                IPAddress IP = new IPAddress(BitConverter.GetBytes(row.dwAddr));
                 // Only rows whose first three MAC bytes equal 00-0B-82 are kept. The label shows
                 // just the last three bytes.
-                if (m.mac0 == 0 && m.mac1 == 11 && m.mac2 == 130 ) 
+                if (row.mac0 == 0 && row.mac1 == 11 && row.mac2 == 130 ) 
                 {
                     Console.Write("IP:" + IP.ToString() + "\t\tMAC:");
 
                     Console.Write("Grandstr_");
-                    Console.Write(m.mac3.ToString("X2") + "-");
-                    Console.Write(m.mac4.ToString("X2") + "-");
-                    Console.WriteLine(m.mac5.ToString("X2"));
+                    Console.Write(row.mac3.ToString("X2") + "-");
+                    Console.Write(row.mac4.ToString("X2") + "-");
+                    Console.WriteLine(row.mac5.ToString("X2"));
                     devices.Add(
                         new KeyValuePair<string, string>(
                         "IP" + count.ToString() + ":",
-                        "IP" + count.ToString() + ": " + "Grandstr_" + m.mac3.ToString("X2") + "-" + m.mac4.ToString("X2") + "-" + m.mac5.ToString("X2") + " " + IP.ToString()));
+                        "IP" + count.ToString() + ": " + "Grandstr_" + row.mac3.ToString("X2") + "-" + row.mac4.ToString("X2") + "-" + row.mac5.ToString("X2") + " " + IP.ToString()));
                     count++;
                 }
                 

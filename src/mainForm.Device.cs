@@ -43,12 +43,12 @@ namespace TormeLix
             else
             {
                 Serial = true;
-                string susp_port = ((KeyValuePair<string, string>)ComboCOMPORT.SelectedItem).Key;
+                string portName = ((KeyValuePair<string, string>)ComboCOMPORT.SelectedItem).Key;
                 // Opening the serial port runs off the UI thread, so the form keeps repainting and
                 // the animation timer's Invoke calls still get through.
                 str = await Task.Run(() =>
                 {
-                    return ser.OpenCom(susp_port);
+                    return ser.OpenCom(portName);
                 });
             }
             // OpenCom reports failure by returning a non-empty message and success by returning an
@@ -81,10 +81,10 @@ namespace TormeLix
                 return "";
             }
 
-            string out_stri;
+            string version;
             if (Serial)
             {
-                out_stri = await Task.Run(() =>
+                version = await Task.Run(() =>
                 {
                     // Normalising to spaces and trimming lets the caller compare the result with
                     // TxtPCSoftVersion.Text as an exact string. For example, "V-1.2 " becomes "V
@@ -94,14 +94,14 @@ namespace TormeLix
             }
             else
             {
-                out_stri = dtmf.GetVersion().Replace('-', ' ').Trim();
+                version = dtmf.GetVersion().Replace('-', ' ').Trim();
             }
             // On either path an empty version reply closes the link here before "" is returned.
-            if (out_stri.Length == 0)
+            if (version.Length == 0)
             {
                 ClosePort();
             }
-            return out_stri;
+            return version;
         }
 
         /// <summary>
@@ -252,7 +252,7 @@ namespace TormeLix
         /// visible, and the index wraps from 7 back to 0. While GreenIdx is -1, all frames stay as
         /// they are and only the hand moves.
         /// </summary>
-        private void GreenUrl()
+        private void GreenStep()
         {
             if (GreenIdx > -1)
             {
@@ -293,11 +293,11 @@ namespace TormeLix
         {
             if (ImgGreenHand.InvokeRequired)
             {
-                ImgGreenHand.Invoke(new Action(() => GreenUrl()), null);
+                ImgGreenHand.Invoke(new Action(() => GreenStep()), null);
             }
             else
             {
-                GreenUrl();
+                GreenStep();
             }
         }
 
@@ -327,7 +327,7 @@ namespace TormeLix
         private async void CmdStoreNextValues_Click(object sender, EventArgs e)
         {
 
-            // Captured before the timer starts, because GreenUrl toggles the hand relative to this
+            // Captured before the timer starts, because GreenStep toggles the hand relative to this
             // X position.
             GreenHandStart = ImgGreenHand.Location.X;
             // Ticks every 250 ms. GreenIdx stays -1 during connection, so only the hand jiggles
@@ -336,15 +336,15 @@ namespace TormeLix
             sTimer.Elapsed += (send, args) => OnTimedGreenEvent(send, args); ;
             sTimer.Interval = 250;
             sTimer.Enabled = true;
-            string out_str = await OpenGetVersion();
-            if(out_str.Length == 0)
+            string version = await OpenGetVersion();
+            if(version.Length == 0)
             {
                 GreenReset(sTimer);
                 return;
             }
             // The device version must match the PC version text exactly. Any difference aborts the
             // store without writing anything.
-            if (out_str == TxtPCSoftVersion.Text)
+            if (version == TxtPCSoftVersion.Text)
             {
                 LabelStatus.Text = "Device Soft Version Is Correct!";
                 if(MessageBox.Show("Store in Device?  Device Soft Version Is Correct!", "Store into Device", MessageBoxButtons.YesNo) != DialogResult.Yes)
@@ -628,10 +628,10 @@ namespace TormeLix
         }
 
         /// <summary>
-        /// Same frame cycle and hand jiggle as GreenUrl, applied to the read-progress pictures and
+        /// Same frame cycle and hand jiggle as GreenStep, applied to the read-progress pictures and
         /// driven by YellowIdx.
         /// </summary>
-        private void YellowUrl()
+        private void YellowStep()
         {
             if (YellowIdx > -1)
             {
@@ -670,11 +670,11 @@ namespace TormeLix
         {
             if (ImgYellowHand.InvokeRequired)
             {
-                ImgYellowHand.Invoke(new Action(() => YellowUrl()), null);
+                ImgYellowHand.Invoke(new Action(() => YellowStep()), null);
             }
             else
             {
-                YellowUrl();
+                YellowStep();
             }
         }
 

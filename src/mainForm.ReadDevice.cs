@@ -10,15 +10,15 @@ namespace TormeLix
             
             sTimer.Interval = 250;
             sTimer.Enabled = true;
-            var stVal = await OpenGetVersion();
-            if (stVal.Length == 0)
+            var version = await OpenGetVersion();
+            if (version.Length == 0)
             {
                 YellowReset(sTimer);
                 return;
             }
             
-            TxtDeviceSoftVersion.Text = stVal;
-            if (stVal.Equals("Version 24.1") || stVal.Equals("Version 25.0"))
+            TxtDeviceSoftVersion.Text = version;
+            if (version.Equals("Version 24.1") || version.Equals("Version 25.0"))
             {
                 radioAP500.Checked = true;
                 radioAP500_Click(sender, e);

@@ -20,7 +20,7 @@ namespace TormeLix
 			// Set to true only in the two success branches; every path that shows a "FAILURE in:"
 			// box leaves it false, so the user then sees a second "Verify Failed!" box from the
 			// check at the end.
-			bool m = false;
+			bool verified = false;
 			
 			//VERIFY RF2 INFO
 			if (TxtRF2ButtNewDelay.Text != TxtRF2ButtDelay.Text)
@@ -393,8 +393,8 @@ namespace TormeLix
 				else
 				{
 					// Success for the radioAP700 set; the final "Verify Failed!" box is skipped
-					// because m is now true.
-					m = true;
+					// because verified is now true.
+					verified = true;
 					System.Windows.Forms.MessageBox.Show("Verify Succeeded!", "Verify", MessageBoxButtons.OK, MessageBoxIcon.Information);
 				}
 			}
@@ -503,14 +503,14 @@ namespace TormeLix
 			else
 			{
 				// Success for the set used when radioAP700 is unchecked.
-				m = true;
+				verified = true;
 				System.Windows.Forms.MessageBox.Show("Verify Succeeded!", "Verify", MessageBoxButtons.OK, MessageBoxIcon.Information);
 			}
 
 			// Runs after the whole chain, so a single mismatch always produces two boxes: the
 			// field-specific warning first, then this general one. On success only the "Verify
 			// Succeeded!" box appears.
-			if (!m) 
+			if (!verified) 
 				System.Windows.Forms.MessageBox.Show("Verify Failed!", "Verify", MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
 	}
