@@ -124,8 +124,8 @@ class GetNetTable
                     }
                     // Setting the low bit of start and clearing it in end drops the network and
                     // broadcast addresses: .0 becomes .1 and .255 becomes .254.
-                    start[hostip.Length - 1] = (byte)((byte)start[hostip.Length - 1] | 1);
-                    end[hostip.Length - 1] = (byte)((byte)end[hostip.Length - 1] & 254);
+                    start[hostip.Length - 1] = (byte)(start[hostip.Length - 1] | 1);
+                    end[hostip.Length - 1] = (byte)(end[hostip.Length - 1] & 254);
                     
                     System.Console.WriteLine("First IP on subnet {0:x}", new System.Net.IPAddress(start).ToString());   //test
                     System.Console.WriteLine("Last IP on subnet {0:x}", new System.Net.IPAddress(end).ToString());   //test
@@ -145,14 +145,14 @@ class GetNetTable
             // end is compared before each increment, so end is the last address pinged.
             if (start.SequenceEqual(end))
                 break;
-            start[hostip.Length - 1] = (byte)((byte)start[hostip.Length - 1] + 1);
+            start[hostip.Length - 1] = (byte)(start[hostip.Length - 1] + 1);
             for (int i = hostip.Length - 1; i >= 0; i--)
             {
                 if (start.SequenceEqual(end))
                     break;
                 if (start[i] != 0 || i <= 0)
                     break;
-                start[i - 1] = (byte)((byte)start[i - 1] + 1);
+                start[i - 1] = (byte)(start[i - 1] + 1);
             }
         }
         System.Threading.Tasks.Task.WaitAll(pings.ToArray());

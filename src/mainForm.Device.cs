@@ -333,7 +333,7 @@ namespace TormeLix
             // Ticks every 250 ms. GreenIdx stays -1 during connection, so only the hand jiggles
             // until the download starts.
             var sTimer = new System.Timers.Timer(250);
-            sTimer.Elapsed += (send, args) => OnTimedGreenEvent(send, args); ;
+            sTimer.Elapsed += OnTimedGreenEvent;
             sTimer.Interval = 250;
             sTimer.Enabled = true;
             string version = await OpenGetVersion();

@@ -22,7 +22,7 @@ namespace TormeLix
                 TxtRedButtNewPhNr1.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                 ToolTip1.SetToolTip(TxtRedButtNewPhNr1, "   Phone Nr.:   Max Length = 24  char.   (F, 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, A, B, C, D, *, # )      ");
                 TxtRedButtNewPhNr1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TxtPhone_KeyPress);
-                _Label30_0.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xC0), ((int)0xC0));
+                _Label30_0.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xC0, 0xC0);
                 _Label30_0.Cursor = System.Windows.Forms.Cursors.Default;
                 _Label30_0.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 _Label30_0.ForeColor = System.Drawing.SystemColors.ControlText;
@@ -92,7 +92,7 @@ namespace TormeLix
                 ToolTip1.SetToolTip(TxtStar4NewDelay, "   Delay in Minutes ( 2 digits :     . X    or   X   or   XY   )    :    Min Delay = .1 min,   Max Delay = 99 min.    ");
                 TxtStar4NewDelay.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TxtDelay_KeyPress);
                 TxtActivitiesNewDelay.AcceptsReturn = true;
-                TxtActivitiesNewDelay.BackColor = System.Drawing.Color.FromArgb(((int)0x80), ((int)0xFF), ((int)0x80));
+                TxtActivitiesNewDelay.BackColor = System.Drawing.Color.FromArgb(0x80, 0xFF, 0x80);
                 TxtActivitiesNewDelay.Cursor = System.Windows.Forms.Cursors.IBeam;
                 TxtActivitiesNewDelay.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 TxtActivitiesNewDelay.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -107,7 +107,7 @@ namespace TormeLix
                 ToolTip1.SetToolTip(TxtActivitiesNewDelay, "   Delay in Minutes ( 2 digits :     . X    or   X   or   XY   )    :    Min Delay = .1 min,   Max Delay = 99 min.    ");
                 TxtActivitiesNewDelay.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TxtDelay_KeyPress);
                 TxtCancelNewDelay.AcceptsReturn = true;
-                TxtCancelNewDelay.BackColor = System.Drawing.Color.FromArgb(((int)0x80), ((int)0xFF), ((int)0x80));
+                TxtCancelNewDelay.BackColor = System.Drawing.Color.FromArgb(0x80, 0xFF, 0x80);
                 TxtCancelNewDelay.Cursor = System.Windows.Forms.Cursors.IBeam;
                 TxtCancelNewDelay.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 TxtCancelNewDelay.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -123,7 +123,7 @@ namespace TormeLix
                 ToolTip1.SetToolTip(TxtCancelNewDelay, "   Delay in Minutes ( 2 digits :     . X    or   X   or   XY   )    :    Min Delay = .1 min,   Max Delay = 99 min.    ");
                 TxtCancelNewDelay.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TxtDelay_KeyPress);
                 TxtMaintenanceNewDelay.AcceptsReturn = true;
-                TxtMaintenanceNewDelay.BackColor = System.Drawing.Color.FromArgb(((int)0x80), ((int)0xFF), ((int)0x80));
+                TxtMaintenanceNewDelay.BackColor = System.Drawing.Color.FromArgb(0x80, 0xFF, 0x80);
                 TxtMaintenanceNewDelay.Cursor = System.Windows.Forms.Cursors.IBeam;
                 TxtMaintenanceNewDelay.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 TxtMaintenanceNewDelay.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -139,7 +139,7 @@ namespace TormeLix
                 ToolTip1.SetToolTip(TxtMaintenanceNewDelay, "   Delay in Minutes ( 2 digits :     . X    or   X   or   XY   )    :    Min Delay = .1 min,   Max Delay = 99 min.    ");
                 TxtMaintenanceNewDelay.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TxtDelay_KeyPress);
                 TxtMaintenanceNewPhNr.AcceptsReturn = true;
-                TxtMaintenanceNewPhNr.BackColor = System.Drawing.Color.FromArgb(((int)0x80), ((int)0xFF), ((int)0x80));
+                TxtMaintenanceNewPhNr.BackColor = System.Drawing.Color.FromArgb(0x80, 0xFF, 0x80);
                 TxtMaintenanceNewPhNr.Cursor = System.Windows.Forms.Cursors.IBeam;
                 TxtMaintenanceNewPhNr.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 TxtMaintenanceNewPhNr.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -154,7 +154,7 @@ namespace TormeLix
                 ToolTip1.SetToolTip(TxtMaintenanceNewPhNr, "   Phone Nr.:   Max Length = 24  char.   (F, 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, A, B, C, D, *, # )      ");
                 TxtMaintenanceNewPhNr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TxtPhone_KeyPress);
                 TxtCancelNewPhNr.AcceptsReturn = true;
-                TxtCancelNewPhNr.BackColor = System.Drawing.Color.FromArgb(((int)0x80), ((int)0xFF), ((int)0x80));
+                TxtCancelNewPhNr.BackColor = System.Drawing.Color.FromArgb(0x80, 0xFF, 0x80);
                 TxtCancelNewPhNr.Cursor = System.Windows.Forms.Cursors.IBeam;
                 TxtCancelNewPhNr.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 TxtCancelNewPhNr.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -168,7 +168,7 @@ namespace TormeLix
                 TxtCancelNewPhNr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                 ToolTip1.SetToolTip(TxtCancelNewPhNr, "   Phone Nr.:   Max Length = 24  char.   (F, 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, A, B, C, D, *, # )      ");
                 TxtCancelNewPhNr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TxtPhone_KeyPress);
-                CmdRF3ButtNewPrio.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xFF), ((int)0xC0));
+                CmdRF3ButtNewPrio.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xFF, 0xC0);
                 CmdRF3ButtNewPrio.Cursor = System.Windows.Forms.Cursors.Default;
                 CmdRF3ButtNewPrio.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
                 CmdRF3ButtNewPrio.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
@@ -183,7 +183,7 @@ namespace TormeLix
                 CmdRF3ButtNewPrio.Click += new System.EventHandler(BtnPrio_Click);
                 CmdRF3ButtNewPrio.KeyPress += new System.Windows.Forms.KeyPressEventHandler(BtnPrio_KeyPress);
                 TxtMenuNewDelay.AcceptsReturn = true;
-                TxtMenuNewDelay.BackColor = System.Drawing.Color.FromArgb(((int)0x80), ((int)0xFF), ((int)0x80));
+                TxtMenuNewDelay.BackColor = System.Drawing.Color.FromArgb(0x80, 0xFF, 0x80);
                 TxtMenuNewDelay.Cursor = System.Windows.Forms.Cursors.IBeam;
                 TxtMenuNewDelay.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 TxtMenuNewDelay.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -199,7 +199,7 @@ namespace TormeLix
                 ToolTip1.SetToolTip(TxtMenuNewDelay, "   Delay in Minutes ( 2 digits :     . X    or   X   or   XY   )    :    Min Delay = .1 min,   Max Delay = 99 min.    ");
                 TxtMenuNewDelay.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TxtDelay_KeyPress);
                 TxtActivitiesNewPhNr.AcceptsReturn = true;
-                TxtActivitiesNewPhNr.BackColor = System.Drawing.Color.FromArgb(((int)0x80), ((int)0xFF), ((int)0x80));
+                TxtActivitiesNewPhNr.BackColor = System.Drawing.Color.FromArgb(0x80, 0xFF, 0x80);
                 TxtActivitiesNewPhNr.Cursor = System.Windows.Forms.Cursors.IBeam;
                 TxtActivitiesNewPhNr.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 TxtActivitiesNewPhNr.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -215,7 +215,7 @@ namespace TormeLix
                 ToolTip1.SetToolTip(TxtActivitiesNewPhNr, "   Phone Nr.:   Max Length = 24  char.   (F, 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, A, B, C, D, *, # )      ");
                 TxtActivitiesNewPhNr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TxtPhone_KeyPress);
                 TxtMenuNewPhNr.AcceptsReturn = true;
-                TxtMenuNewPhNr.BackColor = System.Drawing.Color.FromArgb(((int)0x80), ((int)0xFF), ((int)0x80));
+                TxtMenuNewPhNr.BackColor = System.Drawing.Color.FromArgb(0x80, 0xFF, 0x80);
                 TxtMenuNewPhNr.Cursor = System.Windows.Forms.Cursors.IBeam;
                 TxtMenuNewPhNr.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 TxtMenuNewPhNr.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -230,7 +230,7 @@ namespace TormeLix
                 TxtMenuNewPhNr.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                 ToolTip1.SetToolTip(TxtMenuNewPhNr, "   Phone Nr.:   Max Length = 24  char.   (F, 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, A, B, C, D, *, # )       ");
                 TxtMenuNewPhNr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TxtPhone_KeyPress);
-                CmdRF3ButtNewRedial1.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xFF), ((int)0xC0));
+                CmdRF3ButtNewRedial1.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xFF, 0xC0);
                 CmdRF3ButtNewRedial1.Cursor = System.Windows.Forms.Cursors.Default;
                 CmdRF3ButtNewRedial1.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
                 CmdRF3ButtNewRedial1.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
@@ -244,7 +244,7 @@ namespace TormeLix
                 CmdRF3ButtNewRedial1.UseVisualStyleBackColor = false;
                 CmdRF3ButtNewRedial1.Click += new System.EventHandler(BtnYN_Click);
                 CmdRF3ButtNewRedial1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(BtnYN_KeyPress);
-                CmdRF3ButtNewRedial2.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xFF), ((int)0xC0));
+                CmdRF3ButtNewRedial2.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xFF, 0xC0);
                 CmdRF3ButtNewRedial2.Cursor = System.Windows.Forms.Cursors.Default;
                 CmdRF3ButtNewRedial2.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
                 CmdRF3ButtNewRedial2.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
@@ -258,7 +258,7 @@ namespace TormeLix
                 CmdRF3ButtNewRedial2.UseVisualStyleBackColor = false;
                 CmdRF3ButtNewRedial2.Click += new System.EventHandler(BtnYN_Click);
                 CmdRF3ButtNewRedial2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(BtnYN_KeyPress);
-                CmdRF3ButtNewSilent.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xFF), ((int)0xC0));
+                CmdRF3ButtNewSilent.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xFF, 0xC0);
                 CmdRF3ButtNewSilent.Cursor = System.Windows.Forms.Cursors.Default;
                 CmdRF3ButtNewSilent.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
                 CmdRF3ButtNewSilent.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
@@ -272,7 +272,7 @@ namespace TormeLix
                 CmdRF3ButtNewSilent.UseVisualStyleBackColor = false;
                 CmdRF3ButtNewSilent.Click += new System.EventHandler(BtnYN_Click);
                 CmdRF3ButtNewSilent.KeyPress += new System.Windows.Forms.KeyPressEventHandler(BtnYN_KeyPress);
-                CmdRF3ButtNewLight.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xFF), ((int)0xC0));
+                CmdRF3ButtNewLight.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xFF, 0xC0);
                 CmdRF3ButtNewLight.Cursor = System.Windows.Forms.Cursors.Default;
                 CmdRF3ButtNewLight.FlatStyle = System.Windows.Forms.FlatStyle.Popup;
                 CmdRF3ButtNewLight.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
@@ -287,7 +287,7 @@ namespace TormeLix
                 CmdRF3ButtNewLight.Click += new System.EventHandler(BtnLight_Click);
                 CmdRF3ButtNewLight.KeyPress += new System.Windows.Forms.KeyPressEventHandler(BtnLight_KeyPress);
                 TxtRF3ButtNewPhNr1.AcceptsReturn = true;
-                TxtRF3ButtNewPhNr1.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xFF), ((int)0xC0));
+                TxtRF3ButtNewPhNr1.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xFF, 0xC0);
                 TxtRF3ButtNewPhNr1.Cursor = System.Windows.Forms.Cursors.IBeam;
                 TxtRF3ButtNewPhNr1.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 TxtRF3ButtNewPhNr1.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -302,7 +302,7 @@ namespace TormeLix
                 ToolTip1.SetToolTip(TxtRF3ButtNewPhNr1, "   Phone Nr.:   Max Length = 24  char.   (F, 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, A, B, C, D, *, # )      ");
                 TxtRF3ButtNewPhNr1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TxtPhone_KeyPress);
                 TxtRF3ButtNewDelay.AcceptsReturn = true;
-                TxtRF3ButtNewDelay.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xFF), ((int)0xC0));
+                TxtRF3ButtNewDelay.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xFF, 0xC0);
                 TxtRF3ButtNewDelay.Cursor = System.Windows.Forms.Cursors.IBeam;
                 TxtRF3ButtNewDelay.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 TxtRF3ButtNewDelay.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -317,7 +317,7 @@ namespace TormeLix
                 ToolTip1.SetToolTip(TxtRF3ButtNewDelay, "   Delay in Minutes ( 2 digits :     . X    or   X   or   XY   )    :    Min Delay = .1 min,   Max Delay = 99 min.    ");
                 TxtRF3ButtNewDelay.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TxtDelay_KeyPress);
                 TxtRF3ButtNewPhNr2.AcceptsReturn = true;
-                TxtRF3ButtNewPhNr2.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xFF), ((int)0xC0));
+                TxtRF3ButtNewPhNr2.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xFF, 0xC0);
                 TxtRF3ButtNewPhNr2.Cursor = System.Windows.Forms.Cursors.IBeam;
                 TxtRF3ButtNewPhNr2.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 TxtRF3ButtNewPhNr2.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -331,7 +331,7 @@ namespace TormeLix
                 TxtRF3ButtNewPhNr2.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
                 ToolTip1.SetToolTip(TxtRF3ButtNewPhNr2, "   Phone Nr.:   Max Length = 24  char.   (F, 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, A, B, C, D, *, # )      ");
                 TxtRF3ButtNewPhNr2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TxtPhone_KeyPress);
-                Label22.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xC0), ((int)0xC0));
+                Label22.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xC0, 0xC0);
                 Label22.Cursor = System.Windows.Forms.Cursors.Default;
                 Label22.Font = new System.Drawing.Font("Arial", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 Label22.ForeColor = System.Drawing.SystemColors.ControlText;
@@ -344,7 +344,7 @@ namespace TormeLix
                 ToolTip1.SetToolTip(Label22, "  Next Version  :   Dial   CancelPhoneNr.   ");
                 TxtStaffInOutButtNewDelay.AcceptsReturn = true;
                 TxtStaffInOutButtNewDelay.AllowDrop = true;
-                TxtStaffInOutButtNewDelay.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xFF), ((int)0xC0));
+                TxtStaffInOutButtNewDelay.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xFF, 0xC0);
                 TxtStaffInOutButtNewDelay.Cursor = System.Windows.Forms.Cursors.IBeam;
                 TxtStaffInOutButtNewDelay.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 TxtStaffInOutButtNewDelay.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -361,7 +361,7 @@ namespace TormeLix
                 TxtStaffInOutButtNewDelay.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TxtDelay_KeyPress);
                 TxtStaffOUTButtNewPhNr.AcceptsReturn = true;
                 TxtStaffOUTButtNewPhNr.AllowDrop = true;
-                TxtStaffOUTButtNewPhNr.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xFF), ((int)0xC0));
+                TxtStaffOUTButtNewPhNr.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xFF, 0xC0);
                 TxtStaffOUTButtNewPhNr.Cursor = System.Windows.Forms.Cursors.IBeam;
                 TxtStaffOUTButtNewPhNr.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 TxtStaffOUTButtNewPhNr.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -378,7 +378,7 @@ namespace TormeLix
                 TxtStaffOUTButtNewPhNr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TxtPhone_KeyPress);
                 TxtStaffINButtNewPhNr.AcceptsReturn = true;
                 TxtStaffINButtNewPhNr.AllowDrop = true;
-                TxtStaffINButtNewPhNr.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xFF), ((int)0xC0));
+                TxtStaffINButtNewPhNr.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xFF, 0xC0);
                 TxtStaffINButtNewPhNr.Cursor = System.Windows.Forms.Cursors.IBeam;
                 TxtStaffINButtNewPhNr.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 TxtStaffINButtNewPhNr.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -395,7 +395,7 @@ namespace TormeLix
                 TxtStaffINButtNewPhNr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TxtPhone_KeyPress);
                 TxtStaffAsistButtNewPhNr2.AcceptsReturn = true;
                 TxtStaffAsistButtNewPhNr2.AllowDrop = true;
-                TxtStaffAsistButtNewPhNr2.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xFF), ((int)0xC0));
+                TxtStaffAsistButtNewPhNr2.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xFF, 0xC0);
                 TxtStaffAsistButtNewPhNr2.Cursor = System.Windows.Forms.Cursors.IBeam;
                 TxtStaffAsistButtNewPhNr2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 TxtStaffAsistButtNewPhNr2.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -412,7 +412,7 @@ namespace TormeLix
                 TxtStaffAsistButtNewPhNr2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TxtPhone_KeyPress);
                 TxtStaffAsistButtNewPhNr1.AcceptsReturn = true;
                 TxtStaffAsistButtNewPhNr1.AllowDrop = true;
-                TxtStaffAsistButtNewPhNr1.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xFF), ((int)0xC0));
+                TxtStaffAsistButtNewPhNr1.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xFF, 0xC0);
                 TxtStaffAsistButtNewPhNr1.Cursor = System.Windows.Forms.Cursors.IBeam;
                 TxtStaffAsistButtNewPhNr1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 TxtStaffAsistButtNewPhNr1.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -428,7 +428,7 @@ namespace TormeLix
                 ToolTip1.SetToolTip(TxtStaffAsistButtNewPhNr1, "   Phone Nr.:   Max Length = 24  char.   (F, 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, A, B, C, D, *, # )      ");
                 TxtStaffAsistButtNewPhNr1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TxtPhone_KeyPress);
                 CmdStaffINButtNewLight.AllowDrop = true;
-                CmdStaffINButtNewLight.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xFF), ((int)0xC0));
+                CmdStaffINButtNewLight.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xFF, 0xC0);
                 CmdStaffINButtNewLight.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 CmdStaffINButtNewLight.ForeColor = System.Drawing.SystemColors.ControlText;
                 CmdStaffINButtNewLight.Location = new System.Drawing.Point(268, 117);
@@ -443,7 +443,7 @@ namespace TormeLix
                 CmdStaffINButtNewLight.Click += new System.EventHandler(BtnLight_Click);
                 CmdStaffINButtNewLight.KeyPress += new System.Windows.Forms.KeyPressEventHandler(BtnLight_KeyPress);
                 CmdStaffInOutButtNewSilent.AllowDrop = true;
-                CmdStaffInOutButtNewSilent.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xFF), ((int)0xC0));
+                CmdStaffInOutButtNewSilent.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xFF, 0xC0);
                 CmdStaffInOutButtNewSilent.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 CmdStaffInOutButtNewSilent.ForeColor = System.Drawing.SystemColors.ControlText;
                 CmdStaffInOutButtNewSilent.Location = new System.Drawing.Point(236, 117);
@@ -458,7 +458,7 @@ namespace TormeLix
                 CmdStaffInOutButtNewSilent.Click += new System.EventHandler(BtnYN_Click);
                 CmdStaffInOutButtNewSilent.KeyPress += new System.Windows.Forms.KeyPressEventHandler(BtnYN_KeyPress);
                 CmdStaffAsistButtNewPrio.AllowDrop = true;
-                CmdStaffAsistButtNewPrio.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xFF), ((int)0xC0));
+                CmdStaffAsistButtNewPrio.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xFF, 0xC0);
                 CmdStaffAsistButtNewPrio.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 CmdStaffAsistButtNewPrio.ForeColor = System.Drawing.SystemColors.ControlText;
                 CmdStaffAsistButtNewPrio.Location = new System.Drawing.Point(300, 61);
@@ -473,7 +473,7 @@ namespace TormeLix
                 CmdStaffAsistButtNewPrio.Click += new System.EventHandler(BtnPrio_Click);
                 CmdStaffAsistButtNewPrio.KeyPress += new System.Windows.Forms.KeyPressEventHandler(BtnPrio_KeyPress);
                 CmdStaffAsistButtNewLight.AllowDrop = true;
-                CmdStaffAsistButtNewLight.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xFF), ((int)0xC0));
+                CmdStaffAsistButtNewLight.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xFF, 0xC0);
                 CmdStaffAsistButtNewLight.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 CmdStaffAsistButtNewLight.ForeColor = System.Drawing.SystemColors.ControlText;
                 CmdStaffAsistButtNewLight.Location = new System.Drawing.Point(268, 61);
@@ -488,7 +488,7 @@ namespace TormeLix
                 CmdStaffAsistButtNewLight.Click += new System.EventHandler(BtnLight_Click);
                 CmdStaffAsistButtNewLight.KeyPress += new System.Windows.Forms.KeyPressEventHandler(BtnLight_KeyPress);
                 CmdStaffAsistButtNewSilent.AllowDrop = true;
-                CmdStaffAsistButtNewSilent.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xFF), ((int)0xC0));
+                CmdStaffAsistButtNewSilent.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xFF, 0xC0);
                 CmdStaffAsistButtNewSilent.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 CmdStaffAsistButtNewSilent.ForeColor = System.Drawing.SystemColors.ControlText;
                 CmdStaffAsistButtNewSilent.Location = new System.Drawing.Point(236, 61);
@@ -503,7 +503,7 @@ namespace TormeLix
                 CmdStaffAsistButtNewSilent.Click += new System.EventHandler(BtnYN_Click);
                 CmdStaffAsistButtNewSilent.KeyPress += new System.Windows.Forms.KeyPressEventHandler(BtnYN_KeyPress);
                 CmdStaffAsistButtNewRedial2.AllowDrop = true;
-                CmdStaffAsistButtNewRedial2.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xFF), ((int)0xC0));
+                CmdStaffAsistButtNewRedial2.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xFF, 0xC0);
                 CmdStaffAsistButtNewRedial2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 CmdStaffAsistButtNewRedial2.ForeColor = System.Drawing.SystemColors.ControlText;
                 CmdStaffAsistButtNewRedial2.Location = new System.Drawing.Point(196, 85);
@@ -518,7 +518,7 @@ namespace TormeLix
                 CmdStaffAsistButtNewRedial2.Click += new System.EventHandler(BtnYN_Click);
                 CmdStaffAsistButtNewRedial2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(BtnYN_KeyPress);
                 CmdStaffAsistButtNewRedial1.AllowDrop = true;
-                CmdStaffAsistButtNewRedial1.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xFF), ((int)0xC0));
+                CmdStaffAsistButtNewRedial1.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xFF, 0xC0);
                 CmdStaffAsistButtNewRedial1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 CmdStaffAsistButtNewRedial1.ForeColor = System.Drawing.SystemColors.ControlText;
                 CmdStaffAsistButtNewRedial1.Location = new System.Drawing.Point(196, 61);
@@ -533,7 +533,7 @@ namespace TormeLix
                 CmdStaffAsistButtNewRedial1.Click += new System.EventHandler(BtnYN_Click);
                 CmdStaffAsistButtNewRedial1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(BtnYN_KeyPress);
                 CmdNewCancelByPhone2.AllowDrop = true;
-                CmdNewCancelByPhone2.BackColor = System.Drawing.Color.FromArgb(((int)0x80), ((int)0xFF), ((int)0x80));
+                CmdNewCancelByPhone2.BackColor = System.Drawing.Color.FromArgb(0x80, 0xFF, 0x80);
                 CmdNewCancelByPhone2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 CmdNewCancelByPhone2.ForeColor = System.Drawing.SystemColors.ControlText;
                 CmdNewCancelByPhone2.Location = new System.Drawing.Point(271, 153);
@@ -547,7 +547,7 @@ namespace TormeLix
                 CmdNewCancelByPhone2.Click += new System.EventHandler(BtnYN_Click);
                 CmdNewCancelByPhone2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(BtnYN_KeyPress);
                 CmdNewAutoAnswer2.AllowDrop = true;
-                CmdNewAutoAnswer2.BackColor = System.Drawing.Color.FromArgb(((int)0x80), ((int)0xFF), ((int)0x80));
+                CmdNewAutoAnswer2.BackColor = System.Drawing.Color.FromArgb(0x80, 0xFF, 0x80);
                 CmdNewAutoAnswer2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 CmdNewAutoAnswer2.ForeColor = System.Drawing.SystemColors.ControlText;
                 CmdNewAutoAnswer2.Location = new System.Drawing.Point(271, 174);
@@ -562,7 +562,7 @@ namespace TormeLix
                 CmdNewAutoAnswer2.KeyPress += new System.Windows.Forms.KeyPressEventHandler(BtnYN_KeyPress);
                 TxtCancel2NewDelay.AcceptsReturn = true;
                 TxtCancel2NewDelay.AllowDrop = true;
-                TxtCancel2NewDelay.BackColor = System.Drawing.Color.FromArgb(((int)0x80), ((int)0xFF), ((int)0x80));
+                TxtCancel2NewDelay.BackColor = System.Drawing.Color.FromArgb(0x80, 0xFF, 0x80);
                 TxtCancel2NewDelay.Cursor = System.Windows.Forms.Cursors.IBeam;
                 TxtCancel2NewDelay.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 TxtCancel2NewDelay.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -579,7 +579,7 @@ namespace TormeLix
                 TxtCancel2NewDelay.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TxtDelay_KeyPress);
                 TxtMaintenance2NewDelay.AcceptsReturn = true;
                 TxtMaintenance2NewDelay.AllowDrop = true;
-                TxtMaintenance2NewDelay.BackColor = System.Drawing.Color.FromArgb(((int)0x80), ((int)0xFF), ((int)0x80));
+                TxtMaintenance2NewDelay.BackColor = System.Drawing.Color.FromArgb(0x80, 0xFF, 0x80);
                 TxtMaintenance2NewDelay.Cursor = System.Windows.Forms.Cursors.IBeam;
                 TxtMaintenance2NewDelay.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 TxtMaintenance2NewDelay.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -596,7 +596,7 @@ namespace TormeLix
                 TxtMaintenance2NewDelay.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TxtDelay_KeyPress);
                 TxtMaintenance2NewPhNr.AcceptsReturn = true;
                 TxtMaintenance2NewPhNr.AllowDrop = true;
-                TxtMaintenance2NewPhNr.BackColor = System.Drawing.Color.FromArgb(((int)0x80), ((int)0xFF), ((int)0x80));
+                TxtMaintenance2NewPhNr.BackColor = System.Drawing.Color.FromArgb(0x80, 0xFF, 0x80);
                 TxtMaintenance2NewPhNr.Cursor = System.Windows.Forms.Cursors.IBeam;
                 TxtMaintenance2NewPhNr.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 TxtMaintenance2NewPhNr.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -612,7 +612,7 @@ namespace TormeLix
                 TxtMaintenance2NewPhNr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TxtPhone_KeyPress);
                 TxtCancel2NewPhNr.AcceptsReturn = true;
                 TxtCancel2NewPhNr.AllowDrop = true;
-                TxtCancel2NewPhNr.BackColor = System.Drawing.Color.FromArgb(((int)0x80), ((int)0xFF), ((int)0x80));
+                TxtCancel2NewPhNr.BackColor = System.Drawing.Color.FromArgb(0x80, 0xFF, 0x80);
                 TxtCancel2NewPhNr.Cursor = System.Windows.Forms.Cursors.IBeam;
                 TxtCancel2NewPhNr.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 TxtCancel2NewPhNr.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -627,7 +627,7 @@ namespace TormeLix
                 ToolTip1.SetToolTip(TxtCancel2NewPhNr, "   Phone Nr.:   Max Length = 24  char.   (F, 0, 1, 2, 3, 4, 5, 6, 7, 8, 9, A, B, C, D, *, # )      ");
                 TxtCancel2NewPhNr.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TxtPhone_KeyPress);
                 CmdCodeBlueButtNewPrio.AllowDrop = true;
-                CmdCodeBlueButtNewPrio.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xC0), ((int)0xFF));
+                CmdCodeBlueButtNewPrio.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xC0, 0xFF);
                 CmdCodeBlueButtNewPrio.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 CmdCodeBlueButtNewPrio.ForeColor = System.Drawing.SystemColors.ControlText;
                 CmdCodeBlueButtNewPrio.Location = new System.Drawing.Point(300, 5);
@@ -642,7 +642,7 @@ namespace TormeLix
                 CmdCodeBlueButtNewPrio.KeyPress += new System.Windows.Forms.KeyPressEventHandler(BtnPrio_KeyPress);
                 TxtStaffAsistButtNewDelay.AcceptsReturn = true;
                 TxtStaffAsistButtNewDelay.AllowDrop = true;
-                TxtStaffAsistButtNewDelay.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xFF), ((int)0xC0));
+                TxtStaffAsistButtNewDelay.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xFF, 0xC0);
                 TxtStaffAsistButtNewDelay.Cursor = System.Windows.Forms.Cursors.IBeam;
                 TxtStaffAsistButtNewDelay.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 TxtStaffAsistButtNewDelay.ForeColor = System.Drawing.SystemColors.WindowText;
@@ -658,7 +658,7 @@ namespace TormeLix
                 ToolTip1.SetToolTip(TxtStaffAsistButtNewDelay, "   Delay in Minutes ( 2 digits :     . X    or   X   or   XY   )    :    Min Delay = .1 min,   Max Delay = 99 min.    ");
                 TxtStaffAsistButtNewDelay.KeyPress += new System.Windows.Forms.KeyPressEventHandler(TxtDelay_KeyPress);
                 CmdCodeBlueButtNewRedial1.AllowDrop = true;
-                CmdCodeBlueButtNewRedial1.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xC0), ((int)0xFF));
+                CmdCodeBlueButtNewRedial1.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xC0, 0xFF);
                 CmdCodeBlueButtNewRedial1.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 CmdCodeBlueButtNewRedial1.ForeColor = System.Drawing.SystemColors.ControlText;
                 CmdCodeBlueButtNewRedial1.Location = new System.Drawing.Point(196, 5);
@@ -672,7 +672,7 @@ namespace TormeLix
                 CmdCodeBlueButtNewRedial1.Click += new System.EventHandler(BtnYN_Click);
                 CmdCodeBlueButtNewRedial1.KeyPress += new System.Windows.Forms.KeyPressEventHandler(BtnYN_KeyPress);
                 CmdCodeBlueButtNewRedial2.AllowDrop = true;
-                CmdCodeBlueButtNewRedial2.BackColor = System.Drawing.Color.FromArgb(((int)0xC0), ((int)0xC0), ((int)0xFF));
+                CmdCodeBlueButtNewRedial2.BackColor = System.Drawing.Color.FromArgb(0xC0, 0xC0, 0xFF);
                 CmdCodeBlueButtNewRedial2.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25f, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)0));
                 CmdCodeBlueButtNewRedial2.ForeColor = System.Drawing.SystemColors.ControlText;
                 CmdCodeBlueButtNewRedial2.Location = new System.Drawing.Point(196, 29);

@@ -6,7 +6,7 @@ namespace TormeLix
         {
             YellowHandStart = ImgYellowHand.Location.X;
             var sTimer = new System.Timers.Timer(250);
-            sTimer.Elapsed += (System.Object send, System.Timers.ElapsedEventArgs args) => OnTimedYellowEvent(send, args);
+            sTimer.Elapsed += OnTimedYellowEvent;
             
             sTimer.Interval = 250;
             sTimer.Enabled = true;
